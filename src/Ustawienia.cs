@@ -1,5 +1,3 @@
-using Payback;
-
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -487,6 +485,9 @@ namespace Bliss
             List<string> n = slownikiNiewczytywane();
 
             dgvSlowniki.Rows.Clear();
+            // Mono raises CellValueChanged while Rows.Add fills a row, so the handler is detached
+            // meanwhile: only a tick by the user changes slowniki_niewczytywane.
+            dgvSlowniki.CellValueChanged -= dgvSlowniki_CellValueChanged;
 
             if (parent.symbole != null)
             {
@@ -500,6 +501,7 @@ namespace Bliss
                     dgvSlowniki.Rows[i].Height = 25;
                 }
             }
+            dgvSlowniki.CellValueChanged += dgvSlowniki_CellValueChanged;
         }
 
         /// <summary>
