@@ -286,7 +286,6 @@ namespace Bliss
             // 
             // bDodaj
             // 
-            this.bDodaj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.bDodaj.Image = ((System.Drawing.Image)(resources.GetObject("bDodaj.Image")));
             this.bDodaj.Location = new System.Drawing.Point(362, 147);
             this.bDodaj.Name = "bDodaj";

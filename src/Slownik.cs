@@ -86,7 +86,7 @@ namespace Bliss
                 {
                     // pobieranie obrazka i skalowanie
                     object[] wiersz = new object[2];
-                    wiersz[0] = (Image.FromFile(parent.diSymbole+@"\"+symboleSlownika[i].plik)).GetThumbnailImage(parent.ustawienia.WymiarObrazkaSlownik, parent.ustawienia.WymiarObrazkaSlownik, null, new IntPtr());
+                    wiersz[0] = (Image.FromFile(System.IO.Path.Combine(parent.diSymbole.FullName, symboleSlownika[i].plik))).GetThumbnailImage(parent.ustawienia.WymiarObrazkaSlownik, parent.ustawienia.WymiarObrazkaSlownik, null, new IntPtr());
                     wiersz[1] = symboleSlownika[i].znaczenie;
                     dgvSymbole.Rows.Add(wiersz);
                     // Rows are 5 px taller than the thumbnail to leave a gap between pictures.

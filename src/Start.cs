@@ -180,6 +180,7 @@ namespace Bliss
             lbStrony = new ListBox();
             lbStrony.Name = "lbStrony";
             lbStrony.Dock = DockStyle.Fill;
+            lbStrony.IntegralHeight = false;
             gbStrony.Controls.Add(lbStrony);
 
             BackColor = Color.FloralWhite;
