@@ -293,6 +293,9 @@ namespace Bliss
             {
                 dgvPolecenia.Rows[0].Cells[i].Style.BackColor = Color.FromArgb(czerwony, zielony, niebieski);
             }
+            // Mono does not repaint a cell whose style colour changes, so the grid is repainted
+            // here, before the caller highlights a command.
+            dgvPolecenia.Invalidate();
         }
 
         private void czyscZaznaczenieSlowa()
