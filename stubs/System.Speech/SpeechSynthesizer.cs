@@ -4,6 +4,7 @@
 using System.Collections.ObjectModel;
 using System.Diagnostics;
 using System.Linq;
+using System.Text;
 
 namespace System.Speech.Synthesis
 {
@@ -61,12 +62,14 @@ namespace System.Speech.Synthesis
         {
             Console.Error.WriteLine(tekst);
             int slowNaMinute = Math.Max(80, 175 + 10 * Rate);
-            Process p = Process.Start(new ProcessStartInfo("espeak-ng", "-v " + glos + " -s " + slowNaMinute)
+            Process p = Process.Start(new ProcessStartInfo("espeak-ng", "-b 1 -v " + glos + " -s " + slowNaMinute)
             {
                 UseShellExecute = false,
                 RedirectStandardInput = true
             });
-            p.StandardInput.WriteLine(tekst);
+            // Written as UTF-8 whatever the locale, so Polish letters reach espeak-ng.
+            byte[] bajty = Encoding.UTF8.GetBytes(tekst + "\n");
+            p.StandardInput.BaseStream.Write(bajty, 0, bajty.Length);
             p.StandardInput.Close();
             return p;
         }
