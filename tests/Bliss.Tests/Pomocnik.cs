@@ -85,6 +85,7 @@ namespace Bliss.Tests
             foreach (Timer t in czekajace.ToList())
                 t.Dispose();
             czekajace.Clear();
+            Application.DoEvents();
             if (blad != null)
                 throw new Exception(blad.GetType().Name + ": " + blad.Message + "\n" + blad.StackTrace, blad);
             Assert.Equal(0, nieuzyte);
