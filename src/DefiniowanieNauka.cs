@@ -108,10 +108,13 @@ namespace Bliss
                 }
             }
             if (idxZaznaczenia != -1)
-                dgvSlowa.Rows[0].Cells[idxZaznaczenia].Selected = true;
+                dgvSlowa.CurrentCell = dgvSlowa.Rows[0].Cells[idxZaznaczenia];
             else //odznaczenie elementu z pierwszej komórki po usunięciu jej zawartości
                 if (dgvSlowa.SelectedCells.Count > 0)
                     dgvSlowa.SelectedCells[0].Selected = false;
+            // Mono raises no SelectionChanged when code selects or clears a cell, so the preview
+            // and the buttons are brought up to date here.
+            dgvSlowa_SelectionChanged(null, null);
         }
 
         /// <summary>
@@ -335,14 +338,17 @@ namespace Bliss
                 {
                     int rowIdx = hit.RowIndex;
                     int colIdx = hit.ColumnIndex;
-                    // Select the appropriate cell. 
-                    dgvSlowa.Rows[rowIdx].Cells[colIdx].Selected = true;
+                    // Select the appropriate cell; making it current also clears the old
+                    // selection under Mono.
+                    dgvSlowa.CurrentCell = dgvSlowa.Rows[rowIdx].Cells[colIdx];
                 }
                 else
                 {
                     if (dgvSlowa.SelectedCells.Count > 0)
                         dgvSlowa.SelectedCells[0].Selected = false;
                 }
+                // Mono raises no SelectionChanged here, and the menu items follow the buttons.
+                dgvSlowa_SelectionChanged(null, null);
                 // Display the shortcut menu.
                 contextMenuStrip1.Show(dgvSlowa, new Point(e.X, e.Y));
             }

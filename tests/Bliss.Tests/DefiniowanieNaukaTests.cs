@@ -31,6 +31,20 @@ namespace Bliss.Tests
             slowa.CurrentCell = slowa.Rows[0].Cells[kolumna];
         }
 
+        /// <summary>Right-clicks a cell (-1: the empty part of the row), then runs a menu item.</summary>
+        private static void zMenu(DefiniowanieNauka d, int kolumna, string pozycja, string znaczenie = null)
+        {
+            int x = kolumna < 0 ? 900 : Pole<DataGridView>(d, "dgvSlowa").GetCellDisplayRectangle(kolumna, 0, false).X + 5;
+            Kliknij(d, "dgvSlowa_MouseUp", new MouseEventArgs(MouseButtons.Right, 1, x, 10, 0));
+            Pole<ContextMenuStrip>(d, "contextMenuStrip1").Close();
+            ToolStripMenuItem element = Pole<ToolStripMenuItem>(d, pozycja);
+            Assert.True(element.Enabled);
+            if (znaczenie != null)
+                wybierz(d, pozycja + "_Click", znaczenie);
+            else
+                element.PerformClick();
+        }
+
         private static string p(string plik)
         {
             return Path.Combine("A", plik + ".png");
@@ -42,27 +56,30 @@ namespace Bliss.Tests
             Start start = new Start(Folder("A/a", "A/b", "A/c", "A/d"));
             Gdy<DefiniowanieNauka>(d =>
             {
-                Assert.False(Pole<Button>(d, "bZmien").Enabled);
                 wybierz(d, "bWstaw_Click", "a");
-                wybierz(d, "dodanieElementuWPierwszeWolneMiejsceToolStripMenuItem_Click", "b");
+                zMenu(d, -1, "dodanieElementuWPierwszeWolneMiejsceToolStripMenuItem", "b");
                 Assert.Equal(new[] { "1:" + p("a"), "2:" + p("b") }, zestaw(start));
+                Assert.False(Pole<Button>(d, "bZmien").Enabled);
 
                 zaznacz(d, 1);
                 Assert.True(Pole<Button>(d, "bWstawPrzed").Enabled);
                 wybierz(d, "bWstawPrzed_Click", "c");
-                Assert.Equal(new[] { "1:" + p("a"), "2:" + p("c"), "3:" + p("b") }, zestaw(start));
+                wybierz(d, "bZmien_Click", "d");
+                Assert.Equal(new[] { "1:" + p("a"), "2:" + p("d"), "3:" + p("b") }, zestaw(start));
 
-                zaznacz(d, 0);
-                wybierz(d, "zmieńZaznaczonyObrazekToolStripMenuItem_Click", "d");
-                wybierz(d, "wstawienieObrazkaPrzedZaznaczonymToolStripMenuItem_Click", "a");
-                Assert.Equal(new[] { "1:" + p("a"), "2:" + p("d"), "3:" + p("c"), "4:" + p("b") }, zestaw(start));
+                zMenu(d, 0, "zmieńZaznaczonyObrazekToolStripMenuItem", "c");
+                zMenu(d, 2, "wstawienieObrazkaPrzedZaznaczonymToolStripMenuItem", "a");
+                Assert.Equal(new[] { "1:" + p("c"), "2:" + p("d"), "3:" + p("a"), "4:" + p("b") }, zestaw(start));
 
                 zaznacz(d, 1);
                 Kliknij(d, "bUsunSymbol_Click");
-                zaznacz(d, 2);
-                Kliknij(d, "usuńZaznaczonyObrazekToolStripMenuItem_Click");
-                Assert.Equal(new[] { "1:" + p("a"), "2:" + p("c") }, zestaw(start));
+                zMenu(d, 2, "usuńZaznaczonyObrazekToolStripMenuItem");
+                Assert.Equal(new[] { "1:" + p("c"), "2:" + p("a") }, zestaw(start));
                 Assert.Equal(2, Pole<DataGridView>(d, "dgvSlowa").Columns.Count);
+
+                Kliknij(d, "dgvSlowa_MouseUp", new MouseEventArgs(MouseButtons.Right, 1, 900, 10, 0));
+                Pole<ContextMenuStrip>(d, "contextMenuStrip1").Close();
+                Assert.False(Pole<ToolStripMenuItem>(d, "zmieńZaznaczonyObrazekToolStripMenuItem").Enabled);
                 d.Close();
             });
             Otworz(start, "bDefiniowanieNauki_Click");
