@@ -29,9 +29,8 @@ namespace Bliss
         int wymiarObrazka = 125;
 
         /// <summary>
-        /// Sets up the preview grid and the symbol row from the obrazki_nauka table. It then runs
-        /// the selection handler once so the preview image and the button states match the empty
-        /// selection.
+        /// Sets up the preview grid and the symbol row from the obrazki_nauka table. odswiez runs
+        /// the selection handler, so the preview image and the button states match the selection.
         /// </summary>
         public DefiniowanieNauka(Start parent)
         {
@@ -49,8 +48,6 @@ namespace Bliss
             dgvObecnyObrazek.Rows[0].Cells[0].Style.BackColor = this.BackColor;
         
             odswiez();
-            //Odswiezenie zawartości ekranu
-            dgvSlowa_SelectionChanged(null, null);
         }
 
         /// <summary>
