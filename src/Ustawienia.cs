@@ -570,13 +570,13 @@ namespace Bliss
             else
             {
                 zapisz();
-            }
 
-            // The concatenated names of the ticked dictionaries are compared with a snapshot taken
-            // when the form was shown. Symbols are reloaded only when that set changed.
-            if(sklejkaZeSlownikow != sklejkaSlowniki())
-            {
-                parent.odswiezSymbole(false);
+                // The concatenated names of the ticked dictionaries are compared with a snapshot taken
+                // when the form was shown. Symbols are reloaded only when that set changed.
+                if(sklejkaZeSlownikow != sklejkaSlowniki())
+                {
+                    parent.odswiezSymbole(false);
+                }
             }
             
         }

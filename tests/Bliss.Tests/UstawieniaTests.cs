@@ -68,14 +68,6 @@ namespace Bliss.Tests
                 Assert.Empty(Zapytaj(start, "SELECT nazwa FROM slowniki_niewczytywane"));
                 slowniki.Rows[1].Cells[0].Value = false;
                 Assert.Equal(new[] { "B" }, Zapytaj(start, "SELECT nazwa FROM slowniki_niewczytywane"));
-
-                slowniki.Rows[0].Cells[0].Value = false;
-                GdyKomunikat(DialogResult.OK);
-                u.Close();
-                Assert.True(u.Visible);
-                Assert.Equal(1, Pole<TabControl>(u, "tabControl1").SelectedIndex);
-
-                slowniki.Rows[0].Cells[0].Value = true;
                 Kliknij(u, "bZapisz_Click");
             });
             Otworz(start, "bUstawienia_Click");
@@ -91,6 +83,23 @@ namespace Bliss.Tests
                 s.Close();
             });
             Otworz(start, "bSlownik_Click");
+
+            // A refused close, then a close with the ticks the window was shown with.
+            Gdy<Ustawienia>(u =>
+            {
+                DataGridView slowniki = Pole<DataGridView>(u, "dgvSlowniki");
+                slowniki.Rows[0].Cells[0].Value = false;
+                GdyKomunikat(DialogResult.OK);
+                u.Close();
+                Assert.True(u.Visible);
+                Assert.Equal(1, Pole<TabControl>(u, "tabControl1").SelectedIndex);
+
+                slowniki.Rows[0].Cells[0].Value = true;
+                u.Close();
+            });
+            Otworz(start, "bUstawienia_Click");
+
+            Assert.Equal(new[] { "kot" }, start.symbole.symbole[0].Select(o => o.znaczenie));
         }
 
         [Fact]
