@@ -191,7 +191,7 @@ namespace Bliss
             0,
             0,
             0});
-            this.nudIdzDo.KeyUp += new System.Windows.Forms.KeyEventHandler(this.nudIdzDo_KeyUp);
+            this.nudIdzDo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.nudIdzDo_KeyUp);
             // 
             // bIdzDo
             // 
