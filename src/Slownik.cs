@@ -184,7 +184,7 @@ namespace Bliss
 
         private void dgvSymbole_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            if (wybor) bZatwierdź_Click(null, null);
+            if (wybor && dgvSymbole.SelectedCells.Count > 0) bZatwierdź_Click(null, null);
         }
 
         private void dgvSymbole_SelectionChanged(object sender, EventArgs e)

@@ -71,6 +71,15 @@ namespace Bliss.Tests
             }
             using (Slownik wybor = new Slownik(start, true))
             {
+                Kliknij(wybor, "PrzegladanieSlownika_Load");
+                Pole<TextBox>(wybor, "tbNazwaSymbolu").Text = "brak";
+                Kliknij(wybor, "tbNazwaSymbolu_KeyUp", new KeyEventArgs(Keys.Return));
+                Kliknij(wybor, "dgvSymbole_MouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
+                Assert.Null(wybor.wybranyObrazek);
+                Assert.False(Pole<Button>(wybor, "bZatwierdz").Enabled);
+            }
+            using (Slownik wybor = new Slownik(start, true))
+            {
                 Gdy<Slownik>(s =>
                 {
                     DataGridView symbole = Pole<DataGridView>(s, "dgvSymbole");
