@@ -244,8 +244,8 @@ namespace Bliss
         }
 
         /// <summary>
-        /// For indexes below 4 the row scrolls to the start. Otherwise the offset grows linearly
-        /// with the index, for example index 10 gives 420 pixels.
+        /// For indexes below 4 the row scrolls to the start. Otherwise the offset grows by one
+        /// column width per index, for example index 10 gives 1400 pixels.
         /// </summary>
         private void przesunScroll(int idxObrazka)
         {
@@ -254,7 +254,7 @@ namespace Bliss
                 dgvSlowa.HorizontalScrollingOffset = 0;
             }
             else {
-                dgvSlowa.HorizontalScrollingOffset = idxObrazka * 42;
+                dgvSlowa.HorizontalScrollingOffset = idxObrazka * wymiarKomorki;
             }
         }
 

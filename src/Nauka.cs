@@ -122,8 +122,12 @@ namespace Bliss
                 }
 
                 // With no default dictionary the list stays empty, and the strip shows only blank
-                // cells.
-                if (ind == -1) return;
+                // cells. The go-to box then allows only 1.
+                if (ind == -1)
+                {
+                    nudIdzDo.Maximum = 1;
+                    return;
+                }
 
                 DirectoryInfo poKategorii = new DirectoryInfo(parent.diSymbole + "\\" + parent.symbole.slownikiSymboli[ind]);
                 FileInfo[] plik = poKategorii.GetFiles();
@@ -141,8 +145,9 @@ namespace Bliss
                 zeSlownika = true;
             }
 
-            // The go-to box cannot exceed the number of loaded pictures.
-            nudIdzDo.Maximum = listaObrazkow.Count;
+            // The go-to box cannot exceed the number of loaded pictures, and allows 1 when there
+            // are none.
+            nudIdzDo.Maximum = Math.Max(listaObrazkow.Count, 1);
         }
 
         public void rysujSlowa()
@@ -151,6 +156,8 @@ namespace Bliss
 
             for (int i = 0; i < 7; i++)
             {
+                // Each draw makes new pictures, so the ones they replace are released.
+                (dgvSlowa.Rows[0].Cells[i].Value as Image)?.Dispose();
                 if (i < listaObrazkow.Count)
                 {
                     // The offset is kept so that offset + 7 never exceeds the list size when the
@@ -176,6 +183,7 @@ namespace Bliss
             // Only the cursor's cell is highlighted, after czyscZaznaczenieSlowa reset all the
             // others.
             dgvSlowa.Rows[0].Cells[kursor].Style.BackColor = zaznaczenie;
+            (dgvObecnyObrazek.Rows[0].Cells[0].Value as Image)?.Dispose();
             try
             {
                 dgvObecnyObrazek.Rows[0].Cells[0].Value = Start.skalujObrazek(narysowaneSlowa[kursor].plik,
