@@ -66,7 +66,7 @@ namespace Bliss
             this.dgvSlowa.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Nauka_KeyDown);
             this.dgvSlowa.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Nauka_KeyUp);
             this.dgvSlowa.MouseClick += new System.Windows.Forms.MouseEventHandler(this.dgvSlowa_MouseClick);
-            this.dgvSlowa.MouseUp += new System.Windows.Forms.MouseEventHandler(this.lSyntezatorWylaczony_MouseUp);
+            this.dgvSlowa.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Nauka_MouseUp);
             // 
             // dgvPolecenia
             // 
@@ -94,7 +94,7 @@ namespace Bliss
             this.dgvPolecenia.MouseClick += new System.Windows.Forms.MouseEventHandler(this.dgvPolecenia_MouseClick);
             this.dgvPolecenia.MouseLeave += new System.EventHandler(this.dgvPolecenia_MouseLeave);
             this.dgvPolecenia.MouseMove += new System.Windows.Forms.MouseEventHandler(this.dgvPolecenia_MouseMove);
-            this.dgvPolecenia.MouseUp += new System.Windows.Forms.MouseEventHandler(this.lSyntezatorWylaczony_MouseUp);
+            this.dgvPolecenia.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Nauka_MouseUp);
             // 
             // tTimer
             // 
@@ -112,7 +112,7 @@ namespace Bliss
             this.pKlawisz.Name = "pKlawisz";
             this.pKlawisz.Size = new System.Drawing.Size(50, 50);
             this.pKlawisz.TabIndex = 33;
-            this.pKlawisz.MouseUp += new System.Windows.Forms.MouseEventHandler(this.lSyntezatorWylaczony_MouseUp);
+            this.pKlawisz.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Nauka_MouseUp);
             // 
             // tPauza
             // 
@@ -129,7 +129,7 @@ namespace Bliss
             this.lSyntezatorWylaczony.TabIndex = 35;
             this.lSyntezatorWylaczony.Text = "Syntezator mowy jest wyłączony.";
             this.lSyntezatorWylaczony.Visible = false;
-            this.lSyntezatorWylaczony.MouseUp += new System.Windows.Forms.MouseEventHandler(this.lSyntezatorWylaczony_MouseUp);
+            this.lSyntezatorWylaczony.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Nauka_MouseUp);
             // 
             // pbSyntezatorWylaczony
             // 
@@ -141,7 +141,7 @@ namespace Bliss
             this.pbSyntezatorWylaczony.TabIndex = 36;
             this.pbSyntezatorWylaczony.TabStop = false;
             this.pbSyntezatorWylaczony.Visible = false;
-            this.pbSyntezatorWylaczony.MouseUp += new System.Windows.Forms.MouseEventHandler(this.lSyntezatorWylaczony_MouseUp);
+            this.pbSyntezatorWylaczony.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Nauka_MouseUp);
             // 
             // lTytul
             // 
@@ -152,7 +152,7 @@ namespace Bliss
             this.lTytul.Size = new System.Drawing.Size(49, 16);
             this.lTytul.TabIndex = 37;
             this.lTytul.Text = "Tytuł.";
-            this.lTytul.MouseUp += new System.Windows.Forms.MouseEventHandler(this.lSyntezatorWylaczony_MouseUp);
+            this.lTytul.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Nauka_MouseUp);
             // 
             // llInfoSyntezator
             // 
@@ -191,7 +191,7 @@ namespace Bliss
             0,
             0,
             0});
-            this.nudIdzDo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.nudIdzDo_KeyUp);
+            this.nudIdzDo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.nudIdzDo_KeyDown);
             // 
             // bIdzDo
             // 
@@ -235,7 +235,7 @@ namespace Bliss
             this.dgvObecnyObrazek.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Nauka_KeyDown);
             this.dgvObecnyObrazek.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Nauka_KeyUp);
             this.dgvObecnyObrazek.MouseClick += new System.Windows.Forms.MouseEventHandler(this.dgvSlowa_MouseClick);
-            this.dgvObecnyObrazek.MouseUp += new System.Windows.Forms.MouseEventHandler(this.lSyntezatorWylaczony_MouseUp);
+            this.dgvObecnyObrazek.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Nauka_MouseUp);
             // 
             // Column1
             // 
@@ -269,7 +269,7 @@ namespace Bliss
             this.Text = "Nauka";
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Nauka_KeyDown);
             this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Nauka_KeyUp);
-            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.lSyntezatorWylaczony_MouseUp);
+            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Nauka_MouseUp);
             ((System.ComponentModel.ISupportInitialize)(this.dgvSlowa)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvPolecenia)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbSyntezatorWylaczony)).EndInit();

@@ -130,8 +130,7 @@ namespace Bliss
                 }
 
                 DirectoryInfo poKategorii = new DirectoryInfo(parent.diSymbole + "\\" + parent.symbole.slownikiSymboli[ind]);
-                FileInfo[] plik = poKategorii.GetFiles();
-                foreach (FileInfo plikSlowa in plik)
+                foreach (FileInfo plikSlowa in poKategorii.GetFiles())
                 {
                     Obrazek o = new Obrazek()
                     {
@@ -509,7 +508,7 @@ namespace Bliss
             rysujSlowa();
         }
 
-        private void nudIdzDo_KeyUp(object sender, KeyEventArgs e)
+        private void nudIdzDo_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter in the number box jumps the same way as the button.
             if (e.KeyCode == Keys.Enter)
@@ -518,7 +517,7 @@ namespace Bliss
             }
         }
 
-        private void lSyntezatorWylaczony_MouseUp(object sender, MouseEventArgs e)
+        private void Nauka_MouseUp(object sender, MouseEventArgs e)
         {
             // In switch mode a mouse button release anywhere on the form acts like the switch.
             if (parent.ustawienia.sterowanie == Ustawienia.Sterowanie.PRZYCISK)

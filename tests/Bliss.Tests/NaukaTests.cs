@@ -79,7 +79,7 @@ namespace Bliss.Tests
                     Assert.Equal("s" + i, Pole<Obrazek[]>(n, "narysowaneSlowa")[Pole<int>(n, "kursor")].znaczenie);
                 }
                 numer.Value = 7;
-                Kliknij(n, "nudIdzDo_KeyUp", new KeyEventArgs(Keys.Enter));
+                Kliknij(n, "nudIdzDo_KeyDown", new KeyEventArgs(Keys.Enter));
                 Assert.Equal("Obrazek 7 z 10", tytul(n));
                 n.Close();
             });
@@ -119,7 +119,7 @@ namespace Bliss.Tests
 
                 Czekaj(300);
                 Assert.Equal(2, Pole<int>(n, "pozXOpcje"));
-                Kliknij(n, "lSyntezatorWylaczony_MouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Kliknij(n, "Nauka_MouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
                 n.Close();
             });
             Otworz(start, "bNauka_Click");
