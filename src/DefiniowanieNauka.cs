@@ -100,8 +100,7 @@ namespace Bliss
                 {
                     // A file that is missing or cannot be scaled shows the placeholder image
                     // instead, so one bad entry does not stop the row from loading.
-                    Image obrazek = Properties.Resources.brak_obrazka.GetThumbnailImage(wymiarObrazka, wymiarObrazka, null, IntPtr.Zero);
-                    dgvSlowa.Rows[0].Cells[i].Value = obrazek;
+                    dgvSlowa.Rows[0].Cells[i].Value = Properties.Resources.brak_obrazka.GetThumbnailImage(wymiarObrazka, wymiarObrazka, null, IntPtr.Zero);
                 }
             }
             if (idxZaznaczenia != -1)
@@ -274,8 +273,6 @@ namespace Bliss
             slownikObrazkowKomunikacji.ShowDialog(this);
             if (slownikObrazkowKomunikacji.wybranyObrazek == null)
                 return;
-            //określenie indexu elementu
-            int index = dgvSlowa.SelectedCells[0].ColumnIndex;
 
             //Przesunięcie znaczników do przodu
             parent.cmd.CommandText = "UPDATE obrazki_nauka SET pozycja = pozycja + 1 WHERE pozycja >= " + (dgvSlowa.SelectedCells[0].ColumnIndex + 1);
@@ -329,15 +326,12 @@ namespace Bliss
             if (e.Button == MouseButtons.Right)
             {
                 // Check the hit location. 
-                DataGridView.HitTestInfo hit;
-                hit = dgvSlowa.HitTest(e.X, e.Y);
+                DataGridView.HitTestInfo hit = dgvSlowa.HitTest(e.X, e.Y);
                 if (hit.Type == DataGridViewHitTestType.Cell)
                 {
-                    int rowIdx = hit.RowIndex;
-                    int colIdx = hit.ColumnIndex;
                     // Select the appropriate cell; making it current also clears the old
                     // selection under Mono.
-                    dgvSlowa.CurrentCell = dgvSlowa.Rows[rowIdx].Cells[colIdx];
+                    dgvSlowa.CurrentCell = dgvSlowa.Rows[hit.RowIndex].Cells[hit.ColumnIndex];
                 }
                 else
                 {

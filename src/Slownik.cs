@@ -36,10 +36,9 @@ namespace Bliss
             symboleSlownika = new List<Obrazek>();
             symboleWyswietlane = new List<Obrazek>();
             List<string> niewczytywane = parent.ustawienia.slownikiNiewczytywane();
-            string s;
-            foreach (string i in parent.symbole.slownikiSymboli)
-                if (!niewczytywane.Contains(s = i))
-                    cbSlownikSymboli.Items.Add(s);
+            foreach (string slownik in parent.symbole.slownikiSymboli)
+                if (!niewczytywane.Contains(slownik))
+                    cbSlownikSymboli.Items.Add(slownik);
             cbSlownikSymboli.Text = parent.ustawienia.domyslnySlownikSyboli;
 
             // Clearing the flag only here means setting the combo text above did not load
@@ -137,8 +136,8 @@ namespace Bliss
             if (cbSlownikSymboli.SelectedIndex == 0)
             {                
                 // każdy słownik
-                foreach (List<Obrazek> i in parent.symbole.symbole)               
-                    symboleSlownika.AddRange(i);   
+                foreach (List<Obrazek> obrazki in parent.symbole.symbole)               
+                    symboleSlownika.AddRange(obrazki);   
             } else
             {
                 // Entry i of slownikiSymboli names the list symbole[i]. The match goes by name,
