@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Speech.Synthesis;
-using System.Collections.ObjectModel;
 
 namespace Bliss
 {
@@ -65,8 +64,7 @@ namespace Bliss
 
             // The voice combo is filled before resetuj. resetuj selects a voice by index, and that
             // fails when no voice is installed.
-            ReadOnlyCollection<InstalledVoice> zainstalowaneGlosy = syntezator.GetInstalledVoices();
-            foreach (InstalledVoice glos in zainstalowaneGlosy)
+            foreach (InstalledVoice glos in syntezator.GetInstalledVoices())
             {
                 cbSyntezatorMowy.Items.Add(glos.VoiceInfo.Name);
             }
@@ -301,8 +299,7 @@ namespace Bliss
             {
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    string properties = dt.Rows[i][0].ToString();
-                    switch (properties)
+                    switch (dt.Rows[i][0].ToString())
                     {
                         case "rbSterowanieMysza.Checked":
                             // Each value is parsed with bool.Parse or decimal.Parse. A malformed
@@ -390,8 +387,7 @@ namespace Bliss
             rbSterowanieMysza.Checked = true;
             rbSyntezatorWlaczony.Checked = true;
             nudSekundy.Value = 2;
-            // These are the same colours the constructor sets: LightBlue and FloralWhite.
-            zaznaczenie = Color.FromArgb(173, 216, 230);
+            zaznaczenie = Color.LightBlue;
             tbZaznaczenie.BackColor = zaznaczenie;
             maksymalnyWymiarObrazka = 200;
             nudMaksymalnyRozmiarObrazka.Value = maksymalnyWymiarObrazka;
@@ -431,7 +427,7 @@ namespace Bliss
             }
             
 
-            tlo = Color.FromArgb(255, 250, 240);
+            tlo = Color.FloralWhite;
             tbTlo.BackColor = tlo;
             maxObrazkowNaukaNiezdefiniowanych = 50;
             sprawdzacWersje = true;
