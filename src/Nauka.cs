@@ -53,6 +53,9 @@ namespace Bliss
             dgvObecnyObrazek.Rows[0].Cells[0].Style.BackColor = tlo;
 
             zaladujObrazki();
+            // The go-to box cannot exceed the number of loaded pictures, and allows 1 when there
+            // are none.
+            nudIdzDo.Maximum = Math.Max(listaObrazkow.Count, 1);
 
             przygotuj();
             // Placeholder title, replaced by rysujSlowa once drawing reaches the end.
@@ -122,12 +125,8 @@ namespace Bliss
                 }
 
                 // With no default dictionary the list stays empty, and the strip shows only blank
-                // cells. The go-to box then allows only 1.
-                if (ind == -1)
-                {
-                    nudIdzDo.Maximum = 1;
-                    return;
-                }
+                // cells.
+                if (ind == -1) return;
 
                 DirectoryInfo poKategorii = new DirectoryInfo(parent.diSymbole + "\\" + parent.symbole.slownikiSymboli[ind]);
                 foreach (FileInfo plikSlowa in poKategorii.GetFiles())
@@ -143,10 +142,6 @@ namespace Bliss
                 // Marks the list as coming from the dictionary so the title says so.
                 zeSlownika = true;
             }
-
-            // The go-to box cannot exceed the number of loaded pictures, and allows 1 when there
-            // are none.
-            nudIdzDo.Maximum = Math.Max(listaObrazkow.Count, 1);
         }
 
         public void rysujSlowa()
